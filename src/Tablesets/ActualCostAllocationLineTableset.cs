@@ -6,11 +6,6 @@ namespace Erp.Tablesets
     using System.Linq;
     using System.Runtime.Serialization;
     using Ice;
-    using Ice.Contracts;
-    using Ice.Lib;
-    using Ice.Lib.Framework;
-    using Ice.Lib.Searches;
-    using Ice.Tablesets;
     using Erp;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ServiceGenerator", "4.1.100.0")]
