@@ -65,9 +65,10 @@ namespace Tests
             var ds = new ActualCostAllocationWorkbenchDataSet();
             _workbench.GetNewActualCostAllocationHead(ds, "P100", "ACT1");
             _workbench.GetNewActualCostAllocationHead(ds, "P100", "ACT9");
+            _workbench.GetNewActualCostAllocationHead(ds, "P100", "ACT1");
             var rows = Rows(ds);
-            Assert.Equal(new[] { "P100/ACT1/3", "P100/ACT9/1" }, rows.Select(Key));
-            Assert.Equal(new object[] { false, true }, rows.Select(r => r["IsTheFirstAllocation"]));
+            Assert.Equal(new[] { "P100/ACT1/3", "P100/ACT9/1", "P100/ACT1/4" }, rows.Select(Key));
+            Assert.Equal(new object[] { false, true, false }, rows.Select(r => r["IsTheFirstAllocation"]));
             Assert.All(rows, r => Assert.Equal(("A", "C001"), (r["RowMod"], r["Company"])));
         }
 
@@ -103,11 +104,17 @@ namespace Tests
             rows[0]["RowMod"] = "U";
             rows[0]["Comment"] = "Checked";
             rows[1]["RowMod"] = "D";
+            var added = ds.Tables["ActualCostAllocationHead"].NewRow();
+            added["Plant"] = "P100";
+            added["ActualCostingCategoryID"] = "ACT2";
+            added["AllocationNum"] = 1;
+            added["RowMod"] = "A";
+            ds.Tables["ActualCostAllocationHead"].Rows.Add(added);
             _workbench.Update(ds);
 
-            Assert.Equal(new[] { "P100/ACT1/1", "P100/ACT1/3" }, Rows(ds).Select(Key));
+            Assert.Equal(new[] { "P100/ACT1/1", "P100/ACT1/3", "P100/ACT2/1" }, Rows(ds).Select(Key));
             Assert.Equal(new object[] { "", 2L }, new[] { Rows(ds)[0]["RowMod"], Rows(ds)[0]["SysRevID"] });
-            Assert.Equal(new[] { "P100/ACT1/1", "P100/ACT1/3" }, StoredKeys());
+            Assert.Equal(new[] { "P100/ACT1/1", "P100/ACT1/3", "P100/ACT2/1" }, StoredKeys());
             Assert.Equal("Checked", Rows(_workbench.GetByID("P100", "ACT1", 1)).Single()["Comment"]);
             Assert.Empty(Rows(_workbench.GetActualCostAllocationLineRows("AllocationNum = 2", 0, 0, out _), "ActualCostAllocationLineList"));
         }

@@ -50,7 +50,7 @@ namespace Erp.AppServer
             if (IsBlank(plant) || IsBlank(actualCostingCategoryID))
                 throw Fault("A new allocation needs a plant and an actual costing category.");
             var row = new ActualCostAllocationHeadRow { Company = _company, Plant = plant, ActualCostingCategoryID = actualCostingCategoryID, SysRowID = Guid.NewGuid(), RowMod = "A" };
-            Number(row);
+            Number(row, ds.ActualCostAllocationHead);
             ds.ActualCostAllocationHead.Add(row);
         }
 
@@ -60,7 +60,7 @@ namespace Erp.AppServer
             if (IsBlank(actualCostingCategoryID))
                 throw Fault("The actual costing category is required.");
             row.ActualCostingCategoryID = actualCostingCategoryID;
-            Number(row);
+            Number(row, ds.ActualCostAllocationHead);
         }
 
         public void OnChangedFiscalYrPeriod(ref ActualCostAllocationWorkbenchTableset ds)
@@ -200,10 +200,10 @@ namespace Erp.AppServer
             return Find(plant, category, num) ?? throw Fault($"Allocation {num} of plant {plant}, category {category} was not found.");
         }
 
-        /// <summary>Gives a new allocation the number after the highest stored of its plant and category.</summary>
-        private void Number(ActualCostAllocationHeadRow row)
+        /// <summary>Gives a new allocation the number after the highest of its plant and category, stored or in its tableset.</summary>
+        private void Number(ActualCostAllocationHeadRow row, IEnumerable<ActualCostAllocationHeadRow> tableset)
         {
-            var numbers = Stored.Where(h => IsOf(h.Company, h.Plant, h.ActualCostingCategoryID, row.Plant, row.ActualCostingCategoryID)).Select(h => h.AllocationNum).ToList();
+            var numbers = Stored.Concat(tableset.Where(h => h != row)).Where(h => IsOf(h.Company, h.Plant, h.ActualCostingCategoryID, row.Plant, row.ActualCostingCategoryID)).Select(h => h.AllocationNum).ToList();
             row.AllocationNum = numbers.Count == 0 ? 1 : numbers.Max() + 1;
             row.IsTheFirstAllocation = numbers.Count == 0;
         }

@@ -19,7 +19,8 @@ namespace Epicor.ServiceModel
             CopyRows(source, target, false, copyDeletedRows);
         }
 
-        /// <summary>Replaces the rows of each of the DataSet's tables with the tableset's rows.</summary>
+        /// <summary>Replaces the rows of each of the DataSet's tables with the tableset's rows; a column it adds
+        /// defaults to the value of a new row's field, as a caller's new DataRow needs for the key checks.</summary>
         public static void Copy(IceTableset source, DataSet target)
         {
             CopyRows(source, target, false);
@@ -72,8 +73,13 @@ namespace Epicor.ServiceModel
             {
                 var dt = target.Tables[table.TableName] ?? target.Tables.Add(table.TableName);
                 var fields = Fields(table.RowType).ToList();
+                var blank = Activator.CreateInstance(table.RowType);
                 foreach (var field in fields.Where(f => !dt.Columns.Contains(f.Name)))
-                    dt.Columns.Add(field.Name, Nullable.GetUnderlyingType(field.PropertyType) ?? field.PropertyType);
+                {
+                    var column = dt.Columns.Add(field.Name, Nullable.GetUnderlyingType(field.PropertyType) ?? field.PropertyType);
+                    if (!sparse)
+                        column.DefaultValue = field.GetValue(blank) ?? DBNull.Value;
+                }
                 dt.Clear();
                 foreach (var row in table)
                 {
