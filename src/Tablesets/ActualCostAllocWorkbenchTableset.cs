@@ -71,7 +71,7 @@ InitializeValues(this);
                 _Company=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(0,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.Company,true);
 }
             }
         }
@@ -80,7 +80,7 @@ if (_trackChanges)
             _Company=String.Empty;
 if (_trackChanges)
 {
-SetSpecifiedProperty(0,false);
+SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.Company,false);
 }
         }
         [DataMember]
@@ -96,7 +96,7 @@ SetSpecifiedProperty(0,false);
                 _Plant=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(1,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.Plant,true);
 }
             }
         }
@@ -105,7 +105,7 @@ if (_trackChanges)
             _Plant=String.Empty;
 if (_trackChanges)
 {
-SetSpecifiedProperty(1,false);
+SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.Plant,false);
 }
         }
         [DataMember]
@@ -121,7 +121,7 @@ SetSpecifiedProperty(1,false);
                 _ActualCostingCategoryID=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(2,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.ActualCostingCategoryID,true);
 }
             }
         }
@@ -130,7 +130,7 @@ if (_trackChanges)
             _ActualCostingCategoryID=String.Empty;
 if (_trackChanges)
 {
-SetSpecifiedProperty(2,false);
+SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.ActualCostingCategoryID,false);
 }
         }
         [DataMember]
@@ -146,7 +146,7 @@ SetSpecifiedProperty(2,false);
                 _AllocationNum=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(3,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.AllocationNum,true);
 }
             }
         }
@@ -155,7 +155,7 @@ if (_trackChanges)
             _AllocationNum=0;
 if (_trackChanges)
 {
-SetSpecifiedProperty(3,false);
+SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.AllocationNum,false);
 }
         }
         [DataMember]
@@ -171,7 +171,7 @@ SetSpecifiedProperty(3,false);
                 _FiscalYear=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(4,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.FiscalYear,true);
 }
             }
         }
@@ -180,7 +180,7 @@ if (_trackChanges)
             _FiscalYear=0;
 if (_trackChanges)
 {
-SetSpecifiedProperty(4,false);
+SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.FiscalYear,false);
 }
         }
         [DataMember]
@@ -196,7 +196,7 @@ SetSpecifiedProperty(4,false);
                 _FiscalYearSuffix=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(5,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.FiscalYearSuffix,true);
 }
             }
         }
@@ -205,7 +205,7 @@ if (_trackChanges)
             _FiscalYearSuffix=String.Empty;
 if (_trackChanges)
 {
-SetSpecifiedProperty(5,false);
+SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.FiscalYearSuffix,false);
 }
         }
         [DataMember]
@@ -221,7 +221,7 @@ SetSpecifiedProperty(5,false);
                 _FromPeriod=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(6,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.FromPeriod,true);
 }
             }
         }
@@ -230,7 +230,7 @@ if (_trackChanges)
             _FromPeriod=0;
 if (_trackChanges)
 {
-SetSpecifiedProperty(6,false);
+SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.FromPeriod,false);
 }
         }
         [DataMember]
@@ -246,7 +246,7 @@ SetSpecifiedProperty(6,false);
                 _ToPeriod=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(7,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.ToPeriod,true);
 }
             }
         }
@@ -255,7 +255,7 @@ if (_trackChanges)
             _ToPeriod=0;
 if (_trackChanges)
 {
-SetSpecifiedProperty(7,false);
+SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.ToPeriod,false);
 }
         }
         [DataMember]
@@ -271,7 +271,7 @@ SetSpecifiedProperty(7,false);
                 _FromDate=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(8,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.FromDate,true);
 }
             }
         }
@@ -280,7 +280,7 @@ if (_trackChanges)
             _FromDate=default(Nullable<System.DateTime>);
 if (_trackChanges)
 {
-SetSpecifiedProperty(8,false);
+SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.FromDate,false);
 }
         }
         [DataMember]
@@ -296,7 +296,7 @@ SetSpecifiedProperty(8,false);
                 _ToDate=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(9,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.ToDate,true);
 }
             }
         }
@@ -305,7 +305,7 @@ if (_trackChanges)
             _ToDate=default(Nullable<System.DateTime>);
 if (_trackChanges)
 {
-SetSpecifiedProperty(9,false);
+SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.ToDate,false);
 }
         }
         [DataMember]
@@ -321,7 +321,7 @@ SetSpecifiedProperty(9,false);
                 _CutoffDate=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(10,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.CutoffDate,true);
 }
             }
         }
@@ -330,7 +330,7 @@ if (_trackChanges)
             _CutoffDate=default(Nullable<System.DateTime>);
 if (_trackChanges)
 {
-SetSpecifiedProperty(10,false);
+SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.CutoffDate,false);
 }
         }
         [DataMember]
@@ -346,7 +346,7 @@ SetSpecifiedProperty(10,false);
                 _Posted=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(11,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.Posted,true);
 }
             }
         }
@@ -355,7 +355,7 @@ if (_trackChanges)
             _Posted=false;
 if (_trackChanges)
 {
-SetSpecifiedProperty(11,false);
+SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.Posted,false);
 }
         }
         [DataMember]
@@ -371,7 +371,7 @@ SetSpecifiedProperty(11,false);
                 _PostedDate=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(12,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.PostedDate,true);
 }
             }
         }
@@ -380,7 +380,7 @@ if (_trackChanges)
             _PostedDate=default(Nullable<System.DateTime>);
 if (_trackChanges)
 {
-SetSpecifiedProperty(12,false);
+SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.PostedDate,false);
 }
         }
         [DataMember]
@@ -396,7 +396,7 @@ SetSpecifiedProperty(12,false);
                 _Comment=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(13,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.Comment,true);
 }
             }
         }
@@ -405,7 +405,7 @@ if (_trackChanges)
             _Comment=String.Empty;
 if (_trackChanges)
 {
-SetSpecifiedProperty(13,false);
+SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.Comment,false);
 }
         }
         [DataMember]
@@ -421,7 +421,7 @@ SetSpecifiedProperty(13,false);
                 _ApplyDate=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(14,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.ApplyDate,true);
 }
             }
         }
@@ -430,7 +430,7 @@ if (_trackChanges)
             _ApplyDate=default(Nullable<System.DateTime>);
 if (_trackChanges)
 {
-SetSpecifiedProperty(14,false);
+SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.ApplyDate,false);
 }
         }
         [DataMember]
@@ -446,7 +446,7 @@ SetSpecifiedProperty(14,false);
                 _ReasonCode=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(15,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.ReasonCode,true);
 }
             }
         }
@@ -455,7 +455,7 @@ if (_trackChanges)
             _ReasonCode=String.Empty;
 if (_trackChanges)
 {
-SetSpecifiedProperty(15,false);
+SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.ReasonCode,false);
 }
         }
         [DataMember]
@@ -471,7 +471,7 @@ SetSpecifiedProperty(15,false);
                 _Reference=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(16,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.Reference,true);
 }
             }
         }
@@ -480,7 +480,7 @@ if (_trackChanges)
             _Reference=String.Empty;
 if (_trackChanges)
 {
-SetSpecifiedProperty(16,false);
+SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.Reference,false);
 }
         }
         [DataMember]
@@ -496,7 +496,7 @@ SetSpecifiedProperty(16,false);
                 _TranDocTypeID=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(17,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.TranDocTypeID,true);
 }
             }
         }
@@ -505,7 +505,7 @@ if (_trackChanges)
             _TranDocTypeID=String.Empty;
 if (_trackChanges)
 {
-SetSpecifiedProperty(17,false);
+SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.TranDocTypeID,false);
 }
         }
         [DataMember]
@@ -521,7 +521,7 @@ SetSpecifiedProperty(17,false);
                 _SysRowID=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(18,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.SysRowID,true);
 }
             }
         }
@@ -530,7 +530,7 @@ if (_trackChanges)
             _SysRowID=System.Guid.Empty;
 if (_trackChanges)
 {
-SetSpecifiedProperty(18,false);
+SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.SysRowID,false);
 }
         }
         [DataMember]
@@ -546,7 +546,7 @@ SetSpecifiedProperty(18,false);
                 _RowMod=value;
 if (_trackChanges)
 {
-                SetSpecifiedProperty(19,true);
+                SetSpecifiedProperty((int)ActualCostAllocHeadListRowColumnName.RowMod,true);
 }
             }
         }

@@ -179,7 +179,7 @@ namespace Erp.Tablesets {
       set {
         this._Company = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(0, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.Company, true);
         }
       }
     }
@@ -187,7 +187,7 @@ namespace Erp.Tablesets {
     public void SetCompanyUnspecified() {
       this._Company = string.Empty;
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(0, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.Company, false);
       }
     }
     
@@ -200,7 +200,7 @@ namespace Erp.Tablesets {
       set {
         this._Plant = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(1, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.Plant, true);
         }
       }
     }
@@ -208,7 +208,7 @@ namespace Erp.Tablesets {
     public void SetPlantUnspecified() {
       this._Plant = string.Empty;
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(1, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.Plant, false);
       }
     }
     
@@ -221,7 +221,7 @@ namespace Erp.Tablesets {
       set {
         this._ActualCostingCategoryID = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(2, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.ActualCostingCategoryID, true);
         }
       }
     }
@@ -229,7 +229,7 @@ namespace Erp.Tablesets {
     public void SetActualCostingCategoryIDUnspecified() {
       this._ActualCostingCategoryID = string.Empty;
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(2, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.ActualCostingCategoryID, false);
       }
     }
     
@@ -242,7 +242,7 @@ namespace Erp.Tablesets {
       set {
         this._AllocationNum = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(3, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.AllocationNum, true);
         }
       }
     }
@@ -250,7 +250,7 @@ namespace Erp.Tablesets {
     public void SetAllocationNumUnspecified() {
       this._AllocationNum = 0;
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(3, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.AllocationNum, false);
       }
     }
     
@@ -263,7 +263,7 @@ namespace Erp.Tablesets {
       set {
         this._FiscalYear = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(4, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.FiscalYear, true);
         }
       }
     }
@@ -271,7 +271,7 @@ namespace Erp.Tablesets {
     public void SetFiscalYearUnspecified() {
       this._FiscalYear = 0;
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(4, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.FiscalYear, false);
       }
     }
     
@@ -284,7 +284,7 @@ namespace Erp.Tablesets {
       set {
         this._FiscalYearSuffix = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(5, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.FiscalYearSuffix, true);
         }
       }
     }
@@ -292,7 +292,7 @@ namespace Erp.Tablesets {
     public void SetFiscalYearSuffixUnspecified() {
       this._FiscalYearSuffix = string.Empty;
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(5, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.FiscalYearSuffix, false);
       }
     }
     
@@ -305,7 +305,7 @@ namespace Erp.Tablesets {
       set {
         this._FromPeriod = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(6, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.FromPeriod, true);
         }
       }
     }
@@ -313,7 +313,7 @@ namespace Erp.Tablesets {
     public void SetFromPeriodUnspecified() {
       this._FromPeriod = 0;
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(6, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.FromPeriod, false);
       }
     }
     
@@ -326,7 +326,7 @@ namespace Erp.Tablesets {
       set {
         this._ToPeriod = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(7, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.ToPeriod, true);
         }
       }
     }
@@ -334,7 +334,7 @@ namespace Erp.Tablesets {
     public void SetToPeriodUnspecified() {
       this._ToPeriod = 0;
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(7, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.ToPeriod, false);
       }
     }
     
@@ -347,7 +347,7 @@ namespace Erp.Tablesets {
       set {
         this._FromDate = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(8, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.FromDate, true);
         }
       }
     }
@@ -355,7 +355,7 @@ namespace Erp.Tablesets {
     public void SetFromDateUnspecified() {
       this._FromDate = default(System.Nullable<System.DateTime>);
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(8, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.FromDate, false);
       }
     }
     
@@ -368,7 +368,7 @@ namespace Erp.Tablesets {
       set {
         this._ToDate = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(9, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.ToDate, true);
         }
       }
     }
@@ -376,7 +376,7 @@ namespace Erp.Tablesets {
     public void SetToDateUnspecified() {
       this._ToDate = default(System.Nullable<System.DateTime>);
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(9, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.ToDate, false);
       }
     }
     
@@ -389,7 +389,7 @@ namespace Erp.Tablesets {
       set {
         this._CutoffDate = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(10, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.CutoffDate, true);
         }
       }
     }
@@ -397,7 +397,7 @@ namespace Erp.Tablesets {
     public void SetCutoffDateUnspecified() {
       this._CutoffDate = default(System.Nullable<System.DateTime>);
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(10, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.CutoffDate, false);
       }
     }
     
@@ -410,7 +410,7 @@ namespace Erp.Tablesets {
       set {
         this._Posted = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(11, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.Posted, true);
         }
       }
     }
@@ -418,7 +418,7 @@ namespace Erp.Tablesets {
     public void SetPostedUnspecified() {
       this._Posted = false;
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(11, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.Posted, false);
       }
     }
     
@@ -431,7 +431,7 @@ namespace Erp.Tablesets {
       set {
         this._PostedDate = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(12, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.PostedDate, true);
         }
       }
     }
@@ -439,7 +439,7 @@ namespace Erp.Tablesets {
     public void SetPostedDateUnspecified() {
       this._PostedDate = default(System.Nullable<System.DateTime>);
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(12, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.PostedDate, false);
       }
     }
     
@@ -452,7 +452,7 @@ namespace Erp.Tablesets {
       set {
         this._Comment = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(13, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.Comment, true);
         }
       }
     }
@@ -460,7 +460,7 @@ namespace Erp.Tablesets {
     public void SetCommentUnspecified() {
       this._Comment = string.Empty;
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(13, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.Comment, false);
       }
     }
     
@@ -473,7 +473,7 @@ namespace Erp.Tablesets {
       set {
         this._ApplyDate = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(14, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.ApplyDate, true);
         }
       }
     }
@@ -481,7 +481,7 @@ namespace Erp.Tablesets {
     public void SetApplyDateUnspecified() {
       this._ApplyDate = default(System.Nullable<System.DateTime>);
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(14, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.ApplyDate, false);
       }
     }
     
@@ -494,7 +494,7 @@ namespace Erp.Tablesets {
       set {
         this._ReasonCode = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(15, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.ReasonCode, true);
         }
       }
     }
@@ -502,7 +502,7 @@ namespace Erp.Tablesets {
     public void SetReasonCodeUnspecified() {
       this._ReasonCode = string.Empty;
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(15, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.ReasonCode, false);
       }
     }
     
@@ -515,7 +515,7 @@ namespace Erp.Tablesets {
       set {
         this._Reference = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(16, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.Reference, true);
         }
       }
     }
@@ -523,7 +523,7 @@ namespace Erp.Tablesets {
     public void SetReferenceUnspecified() {
       this._Reference = string.Empty;
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(16, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.Reference, false);
       }
     }
     
@@ -536,7 +536,7 @@ namespace Erp.Tablesets {
       set {
         this._TranDocTypeID = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(17, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.TranDocTypeID, true);
         }
       }
     }
@@ -544,7 +544,7 @@ namespace Erp.Tablesets {
     public void SetTranDocTypeIDUnspecified() {
       this._TranDocTypeID = string.Empty;
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(17, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.TranDocTypeID, false);
       }
     }
     
@@ -557,7 +557,7 @@ namespace Erp.Tablesets {
       set {
         this._SysRevID = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(18, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.SysRevID, true);
         }
       }
     }
@@ -565,7 +565,7 @@ namespace Erp.Tablesets {
     public void SetSysRevIDUnspecified() {
       this._SysRevID = 0;
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(18, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.SysRevID, false);
       }
     }
     
@@ -578,7 +578,7 @@ namespace Erp.Tablesets {
       set {
         this._SysRowID = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(19, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.SysRowID, true);
         }
       }
     }
@@ -586,7 +586,7 @@ namespace Erp.Tablesets {
     public void SetSysRowIDUnspecified() {
       this._SysRowID = System.Guid.Empty;
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(19, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.SysRowID, false);
       }
     }
     
@@ -599,7 +599,7 @@ namespace Erp.Tablesets {
       set {
         this._Generated = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(20, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.Generated, true);
         }
       }
     }
@@ -607,7 +607,7 @@ namespace Erp.Tablesets {
     public void SetGeneratedUnspecified() {
       this._Generated = false;
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(20, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.Generated, false);
       }
     }
     
@@ -620,7 +620,7 @@ namespace Erp.Tablesets {
       set {
         this._IsTheFirstAllocation = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(21, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.IsTheFirstAllocation, true);
         }
       }
     }
@@ -628,7 +628,7 @@ namespace Erp.Tablesets {
     public void SetIsTheFirstAllocationUnspecified() {
       this._IsTheFirstAllocation = false;
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(21, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.IsTheFirstAllocation, false);
       }
     }
     
@@ -641,7 +641,7 @@ namespace Erp.Tablesets {
       set {
         this._BitFlag = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(22, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.BitFlag, true);
         }
       }
     }
@@ -649,7 +649,7 @@ namespace Erp.Tablesets {
     public void SetBitFlagUnspecified() {
       this._BitFlag = 0;
       if ((this._trackChanges == true)) {
-          this.SetSpecifiedProperty(22, false);
+          this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.BitFlag, false);
       }
     }
     
@@ -662,7 +662,7 @@ namespace Erp.Tablesets {
       set {
         this._RowMod = value;
         if ((this._trackChanges == true)) {
-            this.SetSpecifiedProperty(23, true);
+            this.SetSpecifiedProperty((int)ActualCostAllocationHeadRowColumnName.RowMod, true);
         }
       }
     }
