@@ -794,7 +794,7 @@ return Company.ToString()+", "+Plant.ToString()+", "+ActualCostingCategoryID.ToS
             {
                 if (_ActualCostAllocationHead==null)
                 {
-                    _ActualCostAllocationHead=new ActualCostAllocationHeadTable((Ice.IceTableset)this);
+                    _ActualCostAllocationHead=new ActualCostAllocationHeadTable(this);
                 }
                 return _ActualCostAllocationHead;
             }

@@ -104,7 +104,7 @@ namespace Erp.Tablesets
                                 rr => ((System.String.Equals(rr.Company, ((System.String)(dr["Company"])), System.StringComparison.OrdinalIgnoreCase) 
                                             && (System.String.Equals(rr.Plant, ((System.String)(dr["Plant"])), System.StringComparison.OrdinalIgnoreCase) 
                                             && (System.String.Equals(rr.ActualCostingCategoryID, ((System.String)(dr["ActualCostingCategoryID"])), System.StringComparison.OrdinalIgnoreCase) 
-                                            && ((System.Int32)(rr.AllocationNum) == ((System.Int32)(dr["AllocationNum"])) 
+                                            && (rr.AllocationNum == ((System.Int32)(dr["AllocationNum"])) 
                                             && System.String.Equals(rr.PartNum, ((System.String)(dr["PartNum"])), System.StringComparison.OrdinalIgnoreCase)))))));
                 };
             }
